@@ -730,6 +730,7 @@ namespace GARMETRO.DocAth.Helper
 
                             //Write Log to file
                             Writelog(ErrMsg, _logEnabled);
+                            this.ErrMsg = string.Empty;
                         }
                     }
                     else

@@ -172,6 +172,20 @@ namespace GARMETRO.DocAth.Helper.Tests
         }
 
         [Fact]
+        public void ASecondUploadLogsOnlyItsOwnBufferedLines()
+        {
+            GarmetroDocAthHelper helper = NewHelper("ap", "twice.txt");
+            helper.LogEnabled = true;
+            helper.Strfilepath = Path.Combine(backend.Folder, "twice.log");
+            Assert.True(helper.UploadDocument());
+            Assert.True(helper.UploadDocument());
+
+            string second = Regex.Split(File.ReadAllText(helper.Strfilepath), @"\*+ Start - ")[2];
+            Assert.Equal(1, Regex.Matches(second, "DestPath value : ").Count);
+            Assert.Matches(@"DestPath value : .*twice_\d{17}\.txt", second);
+        }
+
+        [Fact]
         public void TheClientsOtherOperationsReachTheService()
         {
             Docattach_latestSrvClient client = new Docattach_latestSrvClient();
