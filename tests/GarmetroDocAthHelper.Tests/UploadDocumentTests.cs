@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using GARMETRO.DocAth.Helper;
 using IxdeVik.GarmetroDocAttachService;
@@ -181,7 +182,7 @@ namespace GARMETRO.DocAth.Helper.Tests
             Assert.True(helper.UploadDocument());
 
             string second = Regex.Split(File.ReadAllText(helper.Strfilepath), @"\*+ Start - ")[2];
-            Assert.Equal(1, Regex.Matches(second, "DestPath value : ").Count);
+            Assert.Single(Regex.Matches(second, "DestPath value : ").Cast<Match>());
             Assert.Matches(@"DestPath value : .*twice_\d{17}\.txt", second);
         }
 
