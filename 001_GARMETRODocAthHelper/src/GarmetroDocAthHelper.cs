@@ -601,9 +601,10 @@ namespace GARMETRO.DocAth.Helper
                     string Username = string.Empty;
 
                         Writelog("  Full user name : " + UserName, _logEnabled);
-                        domainName = UserName.Substring(0, UserName.IndexOf(@"\"));
+                        // A name without a domain part, such as a UPN, is passed with a null domain.
+                        domainName = (UserName == null || UserName.IndexOf(@"\") < 0) ? null : UserName.Substring(0, UserName.IndexOf(@"\"));
                         Writelog("  Domain name : " + domainName, _logEnabled);
-                        Username = UserName.Substring(UserName.IndexOf(@"\") + 1, UserName.Length - UserName.IndexOf(@"\") - 1);
+                        Username = (UserName == null) ? null : UserName.Substring(UserName.IndexOf(@"\") + 1, UserName.Length - UserName.IndexOf(@"\") - 1);
                         Writelog("  User name : " + Username, _logEnabled);
 
                         Writelog("* Impersonation begin ...", _logEnabled);

@@ -30,7 +30,9 @@ namespace GARMETRO.DocAth.Helper.Tests
                 "1,re,re,docs,SERVERNAME,in,LOCAL\\nobody,pw",
                 "1,us,US,docs,SERVERNAME,in,LOCAL\\nobody,pw",
                 "1,xx,xx,docs,SERVERNAME,in,LOCAL\\nobody,pw",
-                "1,ghost,ov,docs,SERVERNAME,in,LOCAL\\no_such_account,pw"));
+                "1,ghost,ov,docs,SERVERNAME,in,LOCAL\\no_such_account,pw",
+                "1,nodomain,ov,docs,SERVERNAME,in,nobody,pw",
+                "1,noaccount,ov,docs,SERVERNAME,in,,"));
             Directory.CreateDirectory(@"\\SERVERNAME/docs/in");
             Directory.CreateDirectory(@"\\SERVERNAME/other");
             Run("chmod", "-R 777 '" + Path.GetFullPath(@"\\SERVERNAME") + "'");

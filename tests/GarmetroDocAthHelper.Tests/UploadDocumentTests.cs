@@ -67,6 +67,9 @@ namespace GARMETRO.DocAth.Helper.Tests
             string landed = Path.Combine(Share, "ov.txt");
             Assert.Equal("second", File.ReadAllText(landed));
             Assert.Equal("nobody", BackendFixture.Run("stat", "-c %U '" + Path.GetFullPath(landed) + "'"));
+
+            Assert.True(NewHelper("nodomain", "nodomain.txt").UploadDocument());
+            Assert.Equal("nobody", BackendFixture.Run("stat", "-c %U '" + Path.GetFullPath(Path.Combine(Share, "nodomain.txt")) + "'"));
         }
 
         [Fact]
@@ -143,6 +146,7 @@ namespace GARMETRO.DocAth.Helper.Tests
             Assert.Equal("Server Name is not specified", Message(() => helper.UploadDocument()));
 
             Assert.Equal("User has no rights to perform the operation.", Message(() => NewHelper("ghost", "error.txt").UploadDocument()));
+            Assert.Equal("User has no rights to perform the operation.", Message(() => NewHelper("noaccount", "error.txt").UploadDocument()));
 
             helper = NewHelper("ov", "error.txt");
             helper.FileName = "missing.txt";
