@@ -154,7 +154,7 @@ namespace GARMETRO.DocAth.Helper
             set { _logEnabled = value; }
         }
 
-        //Enumeration for Fiel Transfer Type.
+        //Enumeration for File Transfer Type.
         private enum FileTransferType
         {
             Upload =0,
@@ -557,10 +557,10 @@ namespace GARMETRO.DocAth.Helper
         /// <param name="SrcPath">Source Path of the file to be uploaded</param>
         /// <param name="DestPath">Destination Path where the file will be pasted.</param>
         /// <param name="OverwriteOptions">Overwrite option - ov(Overwrite), ap(Append),re(reject if exists)</param>
-        /// <param name="TansType">Transfer type upload/download</param>
+        /// <param name="TransferType">Transfer type upload/download</param>
         /// <returns></returns>
         private bool DocNetworkShare(string UserName, string Password, string SrcPath, string SrcFileName,
-            string DestPath, string DestFileName, string OverwriteOptions, FileTransferType TansType)
+            string DestPath, string DestFileName, string OverwriteOptions, FileTransferType TransferType)
         {
             bool result = false;
             bool CreateFolder = false;
@@ -579,7 +579,7 @@ namespace GARMETRO.DocAth.Helper
             SrcPath = Path.Combine(SrcPath, SrcFileName);
             Writelog("  SrcPath value : " + SrcPath, _logEnabled);
 
-            if (TansType == FileTransferType.Upload)
+            if (TransferType == FileTransferType.Upload)
             {
                 if (!IsFilePathValid(SrcPath))
                 {
@@ -921,10 +921,10 @@ namespace GARMETRO.DocAth.Helper
         /// Method to write logs
         /// </summary>
         /// <param name="Message">Message to be written in the log file</param>
-        /// <param name="loggEnabled">Parameter from the config whether to log into file or not</param>
-        private void Writelog(string Message, bool loggEnabled)
+        /// <param name="logEnabled">Parameter from the config whether to log into file or not</param>
+        private void Writelog(string Message, bool logEnabled)
         {
-            if (loggEnabled)
+            if (logEnabled)
             {
                 // While impersonated, messages are buffered in ErrMsg instead of being appended to
                 // the file, so the log file is never written under the upload account. The buffer
