@@ -241,8 +241,7 @@ namespace GARMETRO.DocAth.Helper
                 //Set server url.
                 if (!string.IsNullOrEmpty(_DocAttachWebServiceURL.Trim()))
                 {
-                    System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress(_DocAttachWebServiceURL);
-                    docAttachClient.Endpoint.Address = endpointAddress;
+                    docAttachClient.Endpoint.Address = new System.ServiceModel.EndpointAddress(_DocAttachWebServiceURL);
                 }
                 Writelog("  Docattach endpoint Address : " + docAttachClient.Endpoint.Address.Uri.AbsoluteUri,_logEnabled);
 
@@ -860,7 +859,6 @@ namespace GARMETRO.DocAth.Helper
         private bool impersonateValidUser(String domain, String userName, String password, String IsCORS)
         {
 
-            WindowsIdentity tempWindowsIdentity;
             IntPtr token = IntPtr.Zero;
             IntPtr tokenDuplicate = IntPtr.Zero;
 
@@ -888,8 +886,7 @@ namespace GARMETRO.DocAth.Helper
                     // WindowsIdentity.Impersonate needs for the duplicated token.
                     if (DuplicateToken(token, 2, ref tokenDuplicate) != 0)
                     {
-                        tempWindowsIdentity = new WindowsIdentity(tokenDuplicate);
-                        impersonationContext = tempWindowsIdentity.Impersonate();
+                        impersonationContext = new WindowsIdentity(tokenDuplicate).Impersonate();
                         if (impersonationContext != null)
                         {
                             // Both raw handles can be closed once the identity exists, because
